@@ -1,0 +1,16 @@
+using Ixtetor.Vcp.Modularity;
+using Ixtetor.Vcp.Domain;
+
+namespace EvreVex.Vcp.Sms;
+
+/// <summary>
+/// Listed modules load before this one, so their services exist when it configures.
+/// </summary>
+[DependsOn(
+    typeof(VcpDddDomainModule),
+    typeof(VcpSmsDefaultProvidersModule),
+    typeof(SmsDomainSharedModule)
+)]
+public class SmsDomainModule : VcpModule
+{
+}
