@@ -1,0 +1,7 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace EvreVex.Vcp.Sms;
+
+public class SmsDomainSharedModule : VcpModule
+{
+}

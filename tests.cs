@@ -1,0 +1,26 @@
+#:package xunit.v3@4.0.3
+#:project src
+#:property PublishAot=false
+using System.Reflection;
+using EvreVex.Vcp.Sms;
+using Ixtetor.Vcp.Data;
+using Ixtetor.Vcp.Modularity;
+using Xunit;
+
+public class SmsTests
+{
+    [Fact]
+    public void DependsOnListsConcreteModules()
+    {
+        foreach (var type in typeof(SmsDomainModule).GetCustomAttribute<DependsOnAttribute>()!.DependedTypes)
+        {
+            Assert.True(type.IsSubclassOf(typeof(VcpModule)) && !type.IsAbstract);
+        }
+    }
+
+    [Fact]
+    public void TablePrefixAddsSmsToCommonPrefix()
+    {
+        Assert.Equal(VcpCommonDbProperties.DbTablePrefix + "Sms", SmsDbProperties.DbTablePrefix);
+    }
+}
