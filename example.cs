@@ -3,7 +3,7 @@
 // Does the host's part: loads each module after those it depends on.
 using System.Reflection;
 using EvreVex.Vcp.Sms;
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 
 void Load(Type type)
 {

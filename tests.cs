@@ -4,7 +4,7 @@
 using System.Reflection;
 using EvreVex.Vcp.Sms;
 using Ixtetor.Vcp.Data;
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 using Xunit;
 
 public class SmsTests
@@ -14,7 +14,7 @@ public class SmsTests
     {
         foreach (var type in typeof(SmsDomainModule).GetCustomAttribute<DependsOnAttribute>()!.DependedTypes)
         {
-            Assert.True(type.IsSubclassOf(typeof(VcpModule)) && !type.IsAbstract);
+            Assert.True(type.IsSubclassOf(typeof(AbpModule)) && !type.IsAbstract);
         }
     }
 

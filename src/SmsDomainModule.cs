@@ -1,4 +1,4 @@
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 using Ixtetor.Vcp.Domain;
 
 namespace EvreVex.Vcp.Sms;
@@ -11,6 +11,6 @@ namespace EvreVex.Vcp.Sms;
     typeof(VcpSmsDefaultProvidersModule),
     typeof(SmsDomainSharedModule)
 )]
-public class SmsDomainModule : VcpModule
+public class SmsDomainModule : AbpModule
 {
 }

@@ -1,7 +1,7 @@
-using Ixtetor.Vcp.Modularity;
+using Volo.Abp.Modularity;
 
 namespace EvreVex.Vcp.Sms;
 
-public class SmsDomainSharedModule : VcpModule
+public class SmsDomainSharedModule : AbpModule
 {
 }

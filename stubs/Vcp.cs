@@ -1,21 +1,7 @@
-// A stand-in for the Ixtetor.Vcp framework, which no registry serves.
-using System;
-
-namespace Ixtetor.Vcp.Modularity
-{
-    public abstract class VcpModule
-    {
-    }
-
-    public class DependsOnAttribute(params Type[] dependedTypes) : Attribute
-    {
-        public Type[] DependedTypes { get; } = dependedTypes;
-    }
-}
-
+// A stand-in for the parts of the Ixtetor.Vcp framework that no registry serves.
 namespace Ixtetor.Vcp.Domain
 {
-    public class VcpDddDomainModule : Modularity.VcpModule
+    public class VcpDddDomainModule : Volo.Abp.Modularity.AbpModule
     {
     }
 }
