@@ -3,7 +3,7 @@
 #:property PublishAot=false
 using System.Reflection;
 using EvreVex.Vcp.Sms;
-using Ixtetor.Vcp.Data;
+using Volo.Abp.Data;
 using Volo.Abp.Modularity;
 using Xunit;
 
@@ -21,6 +21,6 @@ public class SmsTests
     [Fact]
     public void TablePrefixAddsSmsToCommonPrefix()
     {
-        Assert.Equal(VcpCommonDbProperties.DbTablePrefix + "Sms", SmsDbProperties.DbTablePrefix);
+        Assert.Equal(AbpCommonDbProperties.DbTablePrefix + "Sms", SmsDbProperties.DbTablePrefix);
     }
 }

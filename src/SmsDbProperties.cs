@@ -1,4 +1,4 @@
-using Ixtetor.Vcp.Data;
+using Volo.Abp.Data;
 
 namespace EvreVex.Vcp.Sms;
 
@@ -10,7 +10,7 @@ public static class SmsDbProperties
     /// Settable so a host can change the prefix before the mapping that reads it runs; the default
     /// prepends the common prefix to "Sms".
     /// </summary>
-    public static string DbTablePrefix { get; set; } = VcpCommonDbProperties.DbTablePrefix + "Sms";
+    public static string DbTablePrefix { get; set; } = AbpCommonDbProperties.DbTablePrefix + "Sms";
 
-    public static string DbSchema { get; set; } = VcpCommonDbProperties.DbSchema;
+    public static string DbSchema { get; set; } = AbpCommonDbProperties.DbSchema;
 }

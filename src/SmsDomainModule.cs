@@ -1,5 +1,5 @@
 using Volo.Abp.Modularity;
-using Ixtetor.Vcp.Domain;
+using Volo.Abp.Domain;
 
 namespace EvreVex.Vcp.Sms;
 
@@ -7,7 +7,7 @@ namespace EvreVex.Vcp.Sms;
 /// Listed modules load before this one, so their services exist when it configures.
 /// </summary>
 [DependsOn(
-    typeof(VcpDddDomainModule),
+    typeof(AbpDddDomainModule),
     typeof(VcpSmsDefaultProvidersModule),
     typeof(SmsDomainSharedModule)
 )]

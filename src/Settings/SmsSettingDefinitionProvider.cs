@@ -1,4 +1,4 @@
-using Ixtetor.Vcp.Settings;
+using Volo.Abp.Settings;
 
 namespace EvreVex.Vcp.Sms.Settings;
 
